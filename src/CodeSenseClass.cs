@@ -325,5 +325,243 @@ namespace CodeSense
 		[DispId(151)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void UpdateControlPositions();
+
+		/// <summary>
+		/// The event methods of ICodeSenseEvents_Event. They have no DispId: the runtime sends each
+		/// call to the event provider that ICodeSenseEvents_Event names, not to the control.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeTipInitialize(ICodeSenseEvents_CodeTipInitializeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeTipInitialize(ICodeSenseEvents_CodeTipInitializeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeListHotTrack(ICodeSenseEvents_CodeListHotTrackEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeListHotTrack(ICodeSenseEvents_CodeListHotTrackEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeListSelChange(ICodeSenseEvents_CodeListSelChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeListSelChange(ICodeSenseEvents_CodeListSelChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeListSelWord(ICodeSenseEvents_CodeListSelWordEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeListSelWord(ICodeSenseEvents_CodeListSelWordEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeTipUpdate(ICodeSenseEvents_CodeTipUpdateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeTipUpdate(ICodeSenseEvents_CodeTipUpdateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeTipCancel(ICodeSenseEvents_CodeTipCancelEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeTipCancel(ICodeSenseEvents_CodeTipCancelEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeTip(ICodeSenseEvents_CodeTipEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeTip(ICodeSenseEvents_CodeTipEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeListChar(ICodeSenseEvents_CodeListCharEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeListChar(ICodeSenseEvents_CodeListCharEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeListCancel(ICodeSenseEvents_CodeListCancelEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeListCancel(ICodeSenseEvents_CodeListCancelEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeListSelMade(ICodeSenseEvents_CodeListSelMadeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeListSelMade(ICodeSenseEvents_CodeListSelMadeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CodeList(ICodeSenseEvents_CodeListEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CodeList(ICodeSenseEvents_CodeListEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_FindWrapped(ICodeSenseEvents_FindWrappedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_FindWrapped(ICodeSenseEvents_FindWrappedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OvertypeChange(ICodeSenseEvents_OvertypeChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OvertypeChange(ICodeSenseEvents_OvertypeChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MouseUp(ICodeSenseEvents_MouseUpEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MouseUp(ICodeSenseEvents_MouseUpEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MouseMove(ICodeSenseEvents_MouseMoveEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MouseMove(ICodeSenseEvents_MouseMoveEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MouseDown(ICodeSenseEvents_MouseDownEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MouseDown(ICodeSenseEvents_MouseDownEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyPress(ICodeSenseEvents_KeyPressEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyPress(ICodeSenseEvents_KeyPressEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyUp(ICodeSenseEvents_KeyUpEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyUp(ICodeSenseEvents_KeyUpEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyDown(ICodeSenseEvents_KeyDownEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyDown(ICodeSenseEvents_KeyDownEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_RegisteredCmd(ICodeSenseEvents_RegisteredCmdEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_RegisteredCmd(ICodeSenseEvents_RegisteredCmdEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CmdFailure(ICodeSenseEvents_CmdFailureEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CmdFailure(ICodeSenseEvents_CmdFailureEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_DeleteLine(ICodeSenseEvents_DeleteLineEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_DeleteLine(ICodeSenseEvents_DeleteLineEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_RClick(ICodeSenseEvents_RClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_RClick(ICodeSenseEvents_RClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Return(ICodeSenseEvents_ReturnEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Return(ICodeSenseEvents_ReturnEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_RDblClick(ICodeSenseEvents_RDblClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_RDblClick(ICodeSenseEvents_RDblClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_DblClick(ICodeSenseEvents_DblClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_DblClick(ICodeSenseEvents_DblClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Click(ICodeSenseEvents_ClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Click(ICodeSenseEvents_ClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KillFocus(ICodeSenseEvents_KillFocusEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KillFocus(ICodeSenseEvents_KillFocusEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_SetFocus(ICodeSenseEvents_SetFocusEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_SetFocus(ICodeSenseEvents_SetFocusEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Destroy(ICodeSenseEvents_DestroyEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Destroy(ICodeSenseEvents_DestroyEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Create(ICodeSenseEvents_CreateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Create(ICodeSenseEvents_CreateEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_PropsChange(ICodeSenseEvents_PropsChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_PropsChange(ICodeSenseEvents_PropsChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ShowProps(ICodeSenseEvents_ShowPropsEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ShowProps(ICodeSenseEvents_ShowPropsEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ModifiedChange(ICodeSenseEvents_ModifiedChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ModifiedChange(ICodeSenseEvents_ModifiedChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ViewChange(ICodeSenseEvents_ViewChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ViewChange(ICodeSenseEvents_ViewChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_SelChange(ICodeSenseEvents_SelChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_SelChange(ICodeSenseEvents_SelChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_VScroll(ICodeSenseEvents_VScrollEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_VScroll(ICodeSenseEvents_VScrollEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_HScroll(ICodeSenseEvents_HScrollEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_HScroll(ICodeSenseEvents_HScrollEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(ICodeSenseEvents_ChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(ICodeSenseEvents_ChangeEventHandler handler);
 	}
 }

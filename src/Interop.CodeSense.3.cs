@@ -141,12 +141,12 @@ namespace CodeSense
         /// <summary>
         /// PreserveSig keeps each method's signature exactly as written, with no
         /// HRESULT-to-exception rewriting. The void return matches a dispatch event with no return
-        /// value, and results come back only through the out parameters.
+        /// value, and results come back only through the by-reference parameters.
         /// </summary>
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void ShowProps([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [Out()] out bool pbStop);
+        void ShowProps([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In(), Out()] ref bool pbStop);
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -176,12 +176,12 @@ namespace CodeSense
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void Click([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [Out()] out bool pbStop);
+        void Click([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In(), Out()] ref bool pbStop);
         
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void DblClick([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [Out()] out bool pbStop);
+        void DblClick([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In(), Out()] ref bool pbStop);
         
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -191,12 +191,12 @@ namespace CodeSense
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void Return([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [Out()] out bool pbStop);
+        void Return([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In(), Out()] ref bool pbStop);
         
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void RClick([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [Out()] out bool pbStop);
+        void RClick([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In(), Out()] ref bool pbStop);
         
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -211,7 +211,7 @@ namespace CodeSense
         [DispId(18)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CmdFailure([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] cmCommand lCmd, [In()] cmCommandErr lErrCode, [Out()] out bool pbStop);
+        void CmdFailure([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] cmCommand lCmd, [In()] cmCommandErr lErrCode, [In(), Out()] ref bool pbStop);
         
         [DispId(19)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -225,22 +225,22 @@ namespace CodeSense
         [DispId(20)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void KeyDown([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int KeyCode, [In()] int Shift, [Out()] out bool pbStop);
+        void KeyDown([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int KeyCode, [In()] int Shift, [In(), Out()] ref bool pbStop);
         
         [DispId(21)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void KeyUp([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int KeyCode, [In()] int Shift, [Out()] out bool pbStop);
+        void KeyUp([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int KeyCode, [In()] int Shift, [In(), Out()] ref bool pbStop);
         
         [DispId(22)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void KeyPress([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int KeyAscii, [In()] int Shift, [Out()] out bool pbStop);
+        void KeyPress([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int KeyAscii, [In()] int Shift, [In(), Out()] ref bool pbStop);
         
         [DispId(23)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void MouseDown([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, [Out()] out bool pbStop);
+        void MouseDown([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, [In(), Out()] ref bool pbStop);
         
         /// <summary>
         /// The DispIds here are out of source order on purpose: MouseMove is 25 and MouseUp is 24.
@@ -250,12 +250,12 @@ namespace CodeSense
         [DispId(25)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void MouseMove([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, [Out()] out bool pbStop);
+        void MouseMove([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, [In(), Out()] ref bool pbStop);
         
         [DispId(24)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void MouseUp([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, [Out()] out bool pbStop);
+        void MouseUp([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, [In(), Out()] ref bool pbStop);
         
         [DispId(26)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -268,42 +268,42 @@ namespace CodeSense
         [DispId(27)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void FindWrapped([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] cmCommand lCmd, [In()] bool bForward, [Out()] out bool pbStop);
+        void FindWrapped([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()] cmCommand lCmd, [In()] bool bForward, [In(), Out()] ref bool pbStop);
         
         /// <summary>
         /// In CodeList, the bContinue value the handler assigns is returned to the control
-        /// alongside the list control instance. Unlike the other out parameters in this interface,
-        /// it has no Out attribute, but it is still passed by reference.
+        /// alongside the list control instance. Unlike most by-reference parameters in this
+        /// interface, it has no Out attribute, but it is still passed by reference.
         /// </summary>
         [DispId(28)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeList([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, out bool bContinue);
+        void CodeList([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, ref bool bContinue);
         
         [DispId(29)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeListSelMade([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, out bool bStop);
+        void CodeListSelMade([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, ref bool bStop);
         
         [DispId(30)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeListCancel([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, out bool bKeepVisible);
+        void CodeListCancel([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, ref bool bKeepVisible);
         
         [DispId(31)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeListChar([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, [In()] int wChar, [In()] int lKeyData, out bool bHandled);
+        void CodeListChar([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, [In()] int wChar, [In()] int lKeyData, ref bool bHandled);
         
         [DispId(32)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeTip([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, out cmToolTipType ToolTipType);
+        void CodeTip([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, ref cmToolTipType ToolTipType);
         
         [DispId(33)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeTipCancel([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeTip ToolTipCtrl, out bool bKeepVisible);
+        void CodeTipCancel([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeTip ToolTipCtrl, ref bool bKeepVisible);
         
         [DispId(34)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -313,12 +313,12 @@ namespace CodeSense
         [DispId(35)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeListSelWord([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, [In()] int lItem, out bool bAllowSelection);
+        void CodeListSelWord([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, [In()] int lItem, ref bool bAllowSelection);
         
         [DispId(36)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void CodeListSelChange([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, [In()] int lItem, [MarshalAs(UnmanagedType.BStr)] out string strTipText);
+        void CodeListSelChange([In()][MarshalAs(UnmanagedType.Interface)] CodeSense Control, [In()][MarshalAs(UnmanagedType.Interface)] CodeList ListCtrl, [In()] int lItem, [MarshalAs(UnmanagedType.BStr)] ref string strTipText);
         
         [DispId(37)]
         [MethodImpl(MethodImplOptions.InternalCall)]
