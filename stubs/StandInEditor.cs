@@ -47,7 +47,7 @@ namespace CodeSense.Stubs
 		/// </summary>
 		private void Replace(StandInRange range, string text)
 		{
-			var r = new StandInRange(range.StartLine, range.StartCol, range.EndLine, range.EndCol);
+			var r = range.Copy();
 			r.Normalize();
 			string head = lines[r.StartLine].Text.Substring(0, r.StartCol);
 			string tail = lines[r.EndLine].Text.Substring(r.EndCol);
@@ -69,17 +69,13 @@ namespace CodeSense.Stubs
 
 		public Range GetSel(bool bNormalized)
 		{
-			var copy = new StandInRange(sel.StartLine, sel.StartCol, sel.EndLine, sel.EndCol);
+			var copy = sel.Copy();
 			if (bNormalized)
 				copy.Normalize();
 			return copy;
 		}
 
-		public void SetSel(Range Sel, bool bMakeVisible)
-		{
-			var r = (StandInRange)Sel;
-			sel = new StandInRange(r.StartLine, r.StartCol, r.EndLine, r.EndCol);
-		}
+		public void SetSel(Range Sel, bool bMakeVisible) => sel = ((StandInRange)Sel).Copy();
 
 		public Position GetSelFromPoint(int lxClientPos, int lyClientPos) => null;
 		public int GetVisibleLineCount(int lView, bool bFullyVisible) => 0;

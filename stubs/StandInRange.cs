@@ -12,6 +12,8 @@ namespace CodeSense.Stubs
 			StartLine = startLine; StartCol = startCol; EndLine = endLine; EndCol = endCol;
 		}
 
+		public StandInRange Copy() => new StandInRange(StartLine, StartCol, EndLine, EndCol);
+
 		public bool IsEmpty() => StartLine == EndLine && StartCol == EndCol;
 
 		/// <summary>Collapses the range to its end, where the caret stands.</summary>
