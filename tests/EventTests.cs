@@ -19,10 +19,10 @@ namespace CodeSense.Tests
 			events = Host.CreateEventProvider(control);
 		}
 
-		bool RaiseKeyDown(int key)
+		bool RaiseKeyDown(StandInEditor on, int key)
 		{
 			bool stop = false;
-			editor.Events.Raise(sink => sink.KeyDown(control, key, 0, ref stop));
+			on.Events.Raise(sink => sink.KeyDown(control, key, 0, ref stop));
 			return stop;
 		}
 
@@ -49,7 +49,7 @@ namespace CodeSense.Tests
 			events.add_KeyDown(KeyDownHandler("second"));
 			events.add_Change(c => heard.Add("change"));
 			events.remove_KeyDown(first);
-			RaiseKeyDown(27);
+			RaiseKeyDown(editor, 27);
 			editor.Events.Raise(sink => sink.Change(control));
 			Assert.Equal(new[] { "second", "change" }, heard);
 		}
@@ -86,8 +86,7 @@ namespace CodeSense.Tests
 			provider.remove_KeyDown(second);
 			provider.add_KeyDown(KeyDownHandler("after"));
 			Assert.Equal(2, container.Finds);
-			bool stop = false;
-			container.Editor.Events.Raise(sink => sink.KeyDown(null, 27, 0, ref stop));
+			RaiseKeyDown(container.Editor, 27);
 			Assert.Equal(new[] { "after" }, heard);
 		}
 
@@ -98,7 +97,7 @@ namespace CodeSense.Tests
 			events.add_Change(c => heard.Add("change"));
 			events.add_KeyDown(KeyDownHandler("key again"));
 			((IDisposable)events).Dispose();
-			Assert.False(RaiseKeyDown(27));
+			Assert.False(RaiseKeyDown(editor, 27));
 			editor.Events.Raise(sink => sink.Change(control));
 			Assert.Empty(heard);
 			events.add_Change(c => heard.Add("after"));
@@ -115,8 +114,7 @@ namespace CodeSense.Tests
 			Assert.Equal(unchecked((int)0x80040200), error.ErrorCode);
 			container.Offers = true;
 			provider.add_KeyDown(KeyDownHandler("accepted"));
-			bool stop = false;
-			container.Editor.Events.Raise(sink => sink.KeyDown(null, 27, 0, ref stop));
+			RaiseKeyDown(container.Editor, 27);
 			Assert.Equal(new[] { "accepted" }, heard);
 		}
 
