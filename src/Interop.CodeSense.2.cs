@@ -125,11 +125,11 @@ namespace CodeSense
             {
                 // Count is read once. That snapshot bounds the scan and also tells, after a
                 // removal, whether this was the last helper of any event type.
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
-                // An empty list skips the scan entirely, so removing from an empty provider
-                // changes nothing.
+                // An empty list, or none (before the first add or after the last remove), skips
+                // the scan entirely, so removing from an empty provider changes nothing.
                 if ((0 < tmp))
                 {
                     do
@@ -212,7 +212,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -278,7 +278,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -344,7 +344,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -410,7 +410,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -476,7 +476,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -542,7 +542,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -608,7 +608,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -673,7 +673,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -738,7 +738,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -803,7 +803,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -868,7 +868,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -933,7 +933,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -998,7 +998,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1063,7 +1063,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1128,7 +1128,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1193,7 +1193,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1257,7 +1257,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1322,7 +1322,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1387,7 +1387,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1451,7 +1451,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1515,7 +1515,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1580,7 +1580,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1644,7 +1644,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1709,7 +1709,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1773,7 +1773,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1837,7 +1837,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1901,7 +1901,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -1966,7 +1966,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2031,7 +2031,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2095,7 +2095,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2160,7 +2160,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2224,7 +2224,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2288,7 +2288,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2353,7 +2353,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2417,7 +2417,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2481,7 +2481,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2546,7 +2546,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))
@@ -2611,7 +2611,7 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = this.m_aEventSinkHelpers.Count;
+                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmp2 = 0;
 
                 if ((0 < tmp))

@@ -77,6 +77,7 @@ namespace CodeSense.Tests
 			var container = new CountingContainer();
 			var provider = Host.CreateEventProvider(container);
 			ICodeSenseEvents_KeyDownEventHandler first = KeyDownHandler("first"), second = KeyDownHandler("second");
+			provider.remove_KeyDown(first);
 			provider.add_KeyDown(first);
 			provider.add_KeyDown(second);
 			provider.remove_KeyDown(first);
@@ -84,6 +85,7 @@ namespace CodeSense.Tests
 			Assert.Equal(1, container.Finds);
 			provider.remove_KeyDown(first);
 			provider.remove_KeyDown(second);
+			provider.remove_Change(c => heard.Add("change"));
 			provider.add_KeyDown(KeyDownHandler("after"));
 			Assert.Equal(2, container.Finds);
 			RaiseKeyDown(container.Editor, 27);
