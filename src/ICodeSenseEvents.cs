@@ -97,13 +97,13 @@ namespace CodeSense
     /// </summary>
     [ComImport()]
     [Guid("A29D57AD-8492-47AD-A6C1-9B68677B182F")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Change")]
     public interface ICodeSenseEvents
     {
         /// <summary>
-        /// ICodeSenseEvents is a dispatch-only interface: InterfaceType 2 is InterfaceIsIDispatch,
+        /// ICodeSenseEvents is a dispatch-only interface (InterfaceIsIDispatch),
         /// so the control raises each event through IDispatch.Invoke by its DispId and never by
         /// vtable slot. Reordering these methods is harmless, but changing any DispId breaks the
         /// match with the control's type library.

@@ -9,7 +9,7 @@ namespace CodeSense
     /// those slots.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("20CCBF7B-FC8D-42E7-9F22-99100C76AA7E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("hWnd")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICodeTip

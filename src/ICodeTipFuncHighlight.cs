@@ -9,7 +9,7 @@ namespace CodeSense
     /// order, to keep the vtable layout.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("BD846BB3-25EA-4566-82D3-4C1F790D6747")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("hWnd")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICodeTipFuncHighlight : ICodeTip

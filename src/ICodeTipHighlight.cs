@@ -9,7 +9,7 @@ namespace CodeSense
     /// interface's vtable slots.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("1523D89A-5D87-479C-914E-A3070F37441B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("hWnd")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICodeTipHighlight : ICodeTip

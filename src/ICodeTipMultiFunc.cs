@@ -9,7 +9,7 @@ namespace CodeSense
     /// same order.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9708C966-49FD-44C1-90C7-3615BADB1215")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("hWnd")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICodeTipMultiFunc : ICodeTipFuncHighlight

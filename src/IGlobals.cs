@@ -8,7 +8,7 @@ namespace CodeSense
     /// These settings belong to the component as a whole and are not tied to one editor instance.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("11065D3D-3A32-4170-962A-8A0F168DB117")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("FindMRUList")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGlobals

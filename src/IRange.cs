@@ -8,7 +8,7 @@ namespace CodeSense
     /// DispIds 1 to 3 are absent here, so unlisted members may occupy them; keep 4 to 6 unchanged.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("6CB7A54F-E406-4074-BB5E-6DEB17AC0010")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("StartLineNo")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IRange
@@ -38,9 +38,9 @@ namespace CodeSense
     /// by DispId.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("94D8D56F-73D3-4F3A-B1C0-F77EF1B2CB63")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Reflection.DefaultMemberAttribute("StartLineNo")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class RangeClass : IRange, Range
     {
