@@ -20,53 +20,53 @@ namespace CodeSense
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tmp = null;
-            System.Guid tmp2;
+            UCOMIConnectionPoint connectionPoint = null;
+            System.Guid iid;
 
             // These 16 bytes form the identifier of the outgoing interface, in the layout that the
             // Guid(byte[]) constructor reads. That constructor throws ArgumentException for an
             // array of any other length. Changing any single byte names a different interface, so
             // FindConnectionPoint would look up something else.
-            byte[] tmp3 = new byte[16];
+            byte[] iidBytes = new byte[16];
 
-            tmp3[0] = ((byte)(173));
+            iidBytes[0] = 173;
 
-            tmp3[1] = ((byte)(87));
+            iidBytes[1] = 87;
 
-            tmp3[2] = ((byte)(157));
+            iidBytes[2] = 157;
 
-            tmp3[3] = ((byte)(162));
+            iidBytes[3] = 162;
 
-            tmp3[4] = ((byte)(146));
+            iidBytes[4] = 146;
 
-            tmp3[5] = ((byte)(132));
+            iidBytes[5] = 132;
 
-            tmp3[6] = ((byte)(173));
+            iidBytes[6] = 173;
 
-            tmp3[7] = ((byte)(71));
+            iidBytes[7] = 71;
 
-            tmp3[8] = ((byte)(166));
+            iidBytes[8] = 166;
 
-            tmp3[9] = ((byte)(193));
+            iidBytes[9] = 193;
 
-            tmp3[10] = ((byte)(155));
+            iidBytes[10] = 155;
 
-            tmp3[11] = ((byte)(104));
+            iidBytes[11] = 104;
 
-            tmp3[12] = ((byte)(103));
+            iidBytes[12] = 103;
 
-            tmp3[13] = ((byte)(123));
+            iidBytes[13] = 123;
 
-            tmp3[14] = ((byte)(24));
+            iidBytes[14] = 24;
 
-            tmp3[15] = ((byte)(47));
-            tmp2 = new System.Guid(tmp3);
+            iidBytes[15] = 47;
+            iid = new System.Guid(iidBytes);
 
             // If the container has no connection point for this identifier, it returns a failure
             // HRESULT and interop raises it as an exception. In that case m_ConnectionPoint stays
             // null, the list is not created, and the next add runs Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A new list is created each time Init runs. When the last helper is removed, the list
             // and the connection point are dropped together, so helpers from an earlier connection
             // never sit in the list of a later one.
@@ -125,16 +125,16 @@ namespace CodeSense
             {
                 // Count is read once. That snapshot bounds the scan and also tells, after a
                 // removal, whether this was the last helper of any event type.
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
                 // An empty list, or none (before the first add or after the last remove), skips
                 // the scan entirely, so removing from an empty provider changes nothing.
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // The null check comes first because helpers created for other events
                         // carry no CodeTipInitialize delegate. Delegate equality compares target
                         // and method, so a new delegate built over the same method and object
@@ -145,16 +145,16 @@ namespace CodeSense
                             // The helper is taken out of the list before Unadvise. If Unadvise
                             // throws, the helper is already gone, and the connection point keeps
                             // the fields it had.
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // The cookie is the one Advise returned for this helper. Unadvise ends
                             // only that sink's subscription and leaves the other helpers
                             // connected.
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // tmp is the count from before the removal. A value above 1 means
+                            // count is the list's size before the removal. A value above 1 means
                             // other helpers remain. For example, 3 before the removal leaves 2,
                             // and both fields stay as they are. A value of 1 leaves 0, so the code
                             // falls through and drops the connection.
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -164,12 +164,12 @@ namespace CodeSense
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             // The scan must end here because RemoveAt has shifted later entries
-                            // down one index, and tmp no longer matches Count.
+                            // down one index, and count no longer matches the list's Count.
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -212,20 +212,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListHotTrackDelegate != null) 
                                     && helper.m_CodeListHotTrackDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -233,9 +233,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -278,20 +278,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListSelChangeDelegate != null) 
                                     && helper.m_CodeListSelChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -299,9 +299,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -344,20 +344,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListSelWordDelegate != null) 
                                     && helper.m_CodeListSelWordDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -365,9 +365,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -410,20 +410,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeTipUpdateDelegate != null) 
                                     && helper.m_CodeTipUpdateDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -431,9 +431,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -476,20 +476,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeTipCancelDelegate != null) 
                                     && helper.m_CodeTipCancelDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -497,9 +497,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -542,20 +542,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeTipDelegate != null) 
                                     && helper.m_CodeTipDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -563,9 +563,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -608,20 +608,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListCharDelegate != null) 
                                     && helper.m_CodeListCharDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -629,9 +629,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -673,20 +673,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListCancelDelegate != null) 
                                     && helper.m_CodeListCancelDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -694,9 +694,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -738,20 +738,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListSelMadeDelegate != null) 
                                     && helper.m_CodeListSelMadeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -759,9 +759,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -803,20 +803,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CodeListDelegate != null) 
                                     && helper.m_CodeListDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -824,9 +824,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -868,20 +868,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_FindWrappedDelegate != null) 
                                     && helper.m_FindWrappedDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -889,9 +889,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -933,20 +933,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_OvertypeChangeDelegate != null) 
                                     && helper.m_OvertypeChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -954,9 +954,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -998,20 +998,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_MouseUpDelegate != null) 
                                     && helper.m_MouseUpDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1019,9 +1019,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1063,20 +1063,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_MouseMoveDelegate != null) 
                                     && helper.m_MouseMoveDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1084,9 +1084,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1128,20 +1128,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_MouseDownDelegate != null) 
                                     && helper.m_MouseDownDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1149,9 +1149,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1193,20 +1193,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_KeyPressDelegate != null) 
                                     && helper.m_KeyPressDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1214,9 +1214,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1257,20 +1257,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_KeyUpDelegate != null) 
                                     && helper.m_KeyUpDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1278,9 +1278,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1322,20 +1322,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_KeyDownDelegate != null) 
                                     && helper.m_KeyDownDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1343,9 +1343,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1387,20 +1387,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_RegisteredCmdDelegate != null) 
                                     && helper.m_RegisteredCmdDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1408,9 +1408,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1451,20 +1451,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CmdFailureDelegate != null) 
                                     && helper.m_CmdFailureDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1472,9 +1472,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1515,20 +1515,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_DeleteLineDelegate != null) 
                                     && helper.m_DeleteLineDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1536,9 +1536,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1580,20 +1580,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_RClickDelegate != null) 
                                     && helper.m_RClickDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1601,9 +1601,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1644,20 +1644,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ReturnDelegate != null) 
                                     && helper.m_ReturnDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1665,9 +1665,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1709,20 +1709,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_RDblClickDelegate != null) 
                                     && helper.m_RDblClickDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1730,9 +1730,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1773,20 +1773,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_DblClickDelegate != null) 
                                     && helper.m_DblClickDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1794,9 +1794,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1837,20 +1837,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ClickDelegate != null) 
                                     && helper.m_ClickDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1858,9 +1858,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1901,20 +1901,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_KillFocusDelegate != null) 
                                     && helper.m_KillFocusDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1922,9 +1922,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -1966,20 +1966,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_SetFocusDelegate != null) 
                                     && helper.m_SetFocusDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -1987,9 +1987,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2031,20 +2031,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_DestroyDelegate != null) 
                                     && helper.m_DestroyDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2052,9 +2052,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2095,20 +2095,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_CreateDelegate != null) 
                                     && helper.m_CreateDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2116,9 +2116,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2160,20 +2160,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_PropsChangeDelegate != null) 
                                     && helper.m_PropsChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2181,9 +2181,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2224,20 +2224,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ShowPropsDelegate != null) 
                                     && helper.m_ShowPropsDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2245,9 +2245,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2288,20 +2288,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ModifiedChangeDelegate != null) 
                                     && helper.m_ModifiedChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2309,9 +2309,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2353,20 +2353,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ViewChangeDelegate != null) 
                                     && helper.m_ViewChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2374,9 +2374,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2417,20 +2417,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_SelChangeDelegate != null) 
                                     && helper.m_SelChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2438,9 +2438,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2481,20 +2481,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_VScrollDelegate != null) 
                                     && helper.m_VScrollDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2502,9 +2502,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2546,20 +2546,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_HScrollDelegate != null) 
                                     && helper.m_HScrollDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2567,9 +2567,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
@@ -2611,20 +2611,20 @@ namespace CodeSense
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tmp = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                int tmp2 = 0;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int index = 0;
 
-                if ((0 < tmp))
+                if ((0 < count))
                 {
                     do
                     {
-                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                        ICodeSenseEvents_SinkHelper helper = ((ICodeSenseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ChangeDelegate != null) 
                                     && helper.m_ChangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((1 < tmp))
+                            if ((1 < count))
                             {
                                 break;
                             }
@@ -2632,9 +2632,9 @@ namespace CodeSense
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        tmp2 = (tmp2 + 1);
+                        index = (index + 1);
                     }
-                    while ((tmp2 < tmp));
+                    while ((index < count));
                 }
             }
             finally
