@@ -62,7 +62,7 @@ namespace CodeSense
         cmBorderModal = 8,
         
         /// <summary>
-        /// Corral is 10, which equals Thin plus Modal (2 plus 8); treat these values as fixed codes
+        /// Corral is 10, which equals Client plus Modal (2 plus 8); treat these values as fixed codes
         /// and do not combine them as flags.
         /// </summary>
         cmBorderCorral = 10,
